@@ -87,6 +87,14 @@ namespace DB
         }
 
         /// <summary>
+        /// The company's stock: a row per item (item_name holds its id) and branch (br_id), with item_qty in the base unit.
+        /// </summary>
+        public DataTable get_item_balance(string comp_id)
+        {
+            return select("select l.item_id as item_name, t.br_id, sum(l.qty) as item_qty from tr_lines l, transactions t where l.tr_id=t.id and t.comp_id=@p0 group by l.item_id, t.br_id", comp_id);
+        }
+
+        /// <summary>
         /// The item's price of that kind (1 sale, 2 purchase) in the unit and currency named; when is_back,
         /// the price on the item's line in transaction b_tr_id of type tr_type instead.
         /// Prices are kept per base unit in the base currency.

@@ -21,6 +21,10 @@ public class userControls_balance_sheet : mohaseb.ControlBase
 
 public class userControls_bill_edit : mohaseb.ControlBase
 {
+    protected void Page_Load(object sender, System.EventArgs e)
+    {
+        if (!IsPostBack) Session["item_balance"] = define_db2().get_item_balance(Session["comp_id"].ToString());
+    }
 }
 
 public class userControls_contacts : mohaseb.ControlBase
@@ -69,6 +73,10 @@ public class userControls_logs : mohaseb.ControlBase
 
 public class userControls_move_edit : mohaseb.ControlBase
 {
+    protected void Page_Load(object sender, System.EventArgs e)
+    {
+        if (!IsPostBack) Session["item_balance"] = define_db2().get_item_balance(Session["comp_id"].ToString());
+    }
 }
 
 public class userControls_move_list : mohaseb.ControlBase
@@ -81,6 +89,10 @@ public class userControls_move_print : mohaseb.ControlBase
 
 public class userControls_offer_edit : mohaseb.ControlBase
 {
+    protected void Page_Load(object sender, System.EventArgs e)
+    {
+        if (!IsPostBack) Session["item_balance"] = define_db2().get_item_balance(Session["comp_id"].ToString());
+    }
 }
 
 public class userControls_offer_print : mohaseb.ControlBase

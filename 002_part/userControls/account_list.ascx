@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="userControls_account_list" %>
+<h2>account_list</h2>

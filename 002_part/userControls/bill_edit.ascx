@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="userControls_bill_edit" %>
+<h2>bill_edit</h2>

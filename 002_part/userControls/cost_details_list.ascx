@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="userControls_cost_details_list" %>
+<h2>cost_details_list</h2>

@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="userControls_currency" %>
+<h2>currency</h2>

@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="userControls_doc_print" %>
+<h2>doc_print</h2>

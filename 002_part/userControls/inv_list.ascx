@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="userControls_inv_list" %>
+<h2>inv_list</h2>

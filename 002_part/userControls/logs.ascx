@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="userControls_logs" %>
+<h2>logs</h2>

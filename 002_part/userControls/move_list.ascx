@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="userControls_move_list" %>
+<h2>move_list</h2>

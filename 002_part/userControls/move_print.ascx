@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="userControls_move_print" %>
+<h2>move_print</h2>

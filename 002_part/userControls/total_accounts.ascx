@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="userControls_total_accounts" %>
+<h2>total_accounts</h2>

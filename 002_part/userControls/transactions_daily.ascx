@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="userControls_transactions_daily" %>
+<h2>transactions_daily</h2>

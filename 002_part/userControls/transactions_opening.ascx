@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="userControls_transactions_opening" %>
+<h2>transactions_opening</h2>

@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="userControls_user_setting" %>
+<h2>user_setting</h2>
