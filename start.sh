@@ -1,13 +1,13 @@
 #!/usr/bin/env bash
-# Starts the site: fastcgi-mono-server4 serves the web root (ROOT, default 002_part/), nginx in front of it on
+# Starts the site: fastcgi-mono-server4 serves the web root (ROOT, default site/), nginx in front of it on
 # 127.0.0.1:PORT (default 8080), fastcgi on 127.0.0.1:FCGI_PORT (default PORT+1). Ctrl-C or TERM stops both.
 set -euo pipefail
 cd "$(dirname "$0")"
 PORT=${PORT:-8080}
 FCGI_PORT=${FCGI_PORT:-$((PORT + 1))}
-ROOT=$(realpath "${ROOT:-002_part}")
-if [ ! -f 002_part/bin/Program.dll ] || [ -n "$(find 001_part/src 002_part/src Program.csproj -newer 002_part/bin/Program.dll)" ]; then
-    dotnet build Program.csproj
+ROOT=$(realpath "${ROOT:-site}")
+if [ ! -f site/bin/Program.dll ] || [ -n "$(find src -newer site/bin/Program.dll)" ]; then
+    dotnet build src/Program.csproj
 fi
 [ -f "$ROOT/App_Data/site.db" ] || sqlite3 "$ROOT/App_Data/site.db" < "$ROOT/App_Data/schema.sql"
 run=$(mktemp -d)

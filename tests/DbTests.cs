@@ -21,7 +21,7 @@ public class DbTests
             con.ConnectionString = connectionString;
             con.Open();
             DbCommand cmd = con.CreateCommand();
-            cmd.CommandText = File.ReadAllText(Path.Combine(Root, "002_part/App_Data/schema.sql"));
+            cmd.CommandText = File.ReadAllText(Path.Combine(Root, "site/App_Data/schema.sql"));
             cmd.ExecuteNonQuery();
         }
         db = new DB.fun(connectionString, "Mono.Data.Sqlite");

@@ -21,7 +21,7 @@ public class SiteTests : IClassFixture<SiteTests.Site>
 
         public Site()
         {
-            Run("cp", "-r", Path.Combine(DbTests.Root, "002_part"), Root);
+            Run("cp", "-r", Path.Combine(DbTests.Root, "site"), Root);
             File.Delete(Path.Combine(Root, "App_Data/site.db"));
             TcpListener free = new TcpListener(IPAddress.Loopback, 0);
             free.Start();
