@@ -117,7 +117,7 @@ using System.Web;
         [System.Web.Services.WebMethod]
         public static IEnumerable ProcessRequest_units(int item_id_)
         {
-            return DataProvider.GetCities(item_id_);
+            return DataProvider.GetUnits(item_id_);
         }
 
         
@@ -537,7 +537,7 @@ using System.Web;
         [System.Web.Services.WebMethod]
         public static IEnumerable ProcessRequest_units(int item_id_)
         {
-            return DataProvider.GetCities(item_id_);
+            return DataProvider.GetUnits(item_id_);
         }
     }
 
@@ -1347,7 +1347,7 @@ using System.Web;
         [System.Web.Services.WebMethod]
         public static IEnumerable ProcessRequest_units(int item_id_)
         {
-            return DataProvider.GetCities(item_id_);
+            return DataProvider.GetUnits(item_id_);
         }
         
         /// <summary>
