@@ -37,7 +37,7 @@ using System.Web;
             if (((this.IsPostBack == false) 
                         && (this.IsCallback == false))) {
                 if (((Request.QueryString["t"] == null) 
-                            || (Request.QueryString["t"].ToString() == "1"))) {
+                            || (Request.QueryString["t"] == "1"))) {
                     this.VerifyPermission(15);
                 }
                 else {
@@ -74,7 +74,6 @@ using System.Web;
 			string p_price =  db.get_item_price(item_id_,curr_name_, int.Parse(tr_type_),is_back_,is_back_?b_tr_id:"0",int.Parse(tr_type_), unit_name_).ToString();
 
             double qty;
-            string item_qty;
             double div = double.Parse(db.excute_query("select a.u_val from unit_item a,units b where a.unit_id=b.id  and a.item_id=" + int.Parse(item_id_) + " and b.name='" + (unit_name_ ?? "").Replace("'", "''") + "' "));
             if (HttpContext.Current.Session["item_balance"] != null)
             {
@@ -93,25 +92,21 @@ using System.Web;
             {
                 qty = 0;
             }
-            item_qty = qty.ToString();
-            string cost_p = db.get_item_price(item_id_, curr_name_, int.Parse("2"), is_back_, is_back_ ? b_tr_id : "0", int.Parse("2"), unit_name_).ToString();
+            string cost_p = db.get_item_price(item_id_, curr_name_, 2, is_back_, is_back_ ? b_tr_id : "0", 2, unit_name_).ToString();
             double tax = -1;
             if (db.get_sys_conf("18")=="1")
             {
                 double.TryParse(db.def_tax, out tax);
             }
 
-            string[] res = { p_price, item_qty, cost_p, tax.ToString()};
-            return res;
+            return new[] { p_price, qty.ToString(), cost_p, tax.ToString() };
 		}
 
         [System.Web.Services.WebMethod]
         public static string[] ProcessRequest_item_id(string item_name_)
         {
             if (item_name_ == null || item_name_.Length == 0) return null;
-            string[] item_ids = mohaseb.ControlBase.define_db2().get_item_id(item_name_, HttpContext.Current.Session["comp_id"].ToString());
-            if (item_ids == null) return null;
-            return item_ids;
+            return mohaseb.ControlBase.define_db2().get_item_id(item_name_, HttpContext.Current.Session["comp_id"].ToString());
         }
 
         [System.Web.Services.WebMethod]
@@ -500,7 +495,6 @@ using System.Web;
             string p_price = db.get_item_price(item_id_, curr_name_, int.Parse(tr_type_), is_back_, "0", int.Parse(tr_type_), unit_name_).ToString();
 
             double qty;
-            string item_qty;
             double div = double.Parse(db.excute_query("select a.u_val from unit_item a,units b where a.unit_id=b.id  and a.item_id=" + int.Parse(item_id_) + " and b.name='" + (unit_name_ ?? "").Replace("'", "''") + "' "));
             if (HttpContext.Current.Session["item_balance"] != null)
             {
@@ -519,19 +513,15 @@ using System.Web;
             {
                 qty = 0;
             }
-            item_qty = qty.ToString();
 
-            string[] res = { p_price, item_qty };
-            return res;
+            return new[] { p_price, qty.ToString() };
         }
 
         [System.Web.Services.WebMethod]
         public static string[] ProcessRequest_item_id(string item_name_)
         {
             if (item_name_ == null || item_name_.Length == 0) return null;
-            string[] item_ids = mohaseb.ControlBase.define_db2().get_item_id(item_name_, HttpContext.Current.Session["comp_id"].ToString());
-            if (item_ids == null) return null;
-            return item_ids;
+            return mohaseb.ControlBase.define_db2().get_item_id(item_name_, HttpContext.Current.Session["comp_id"].ToString());
         }
 
         [System.Web.Services.WebMethod]
@@ -1310,7 +1300,6 @@ using System.Web;
             DB.fun db = mohaseb.ControlBase.define_db2();
             double qty = 0;
          
-            string item_qty;
             double div = double.Parse(db.excute_query("select a.u_val from unit_item a,units b where a.unit_id=b.id  and a.item_id=" + int.Parse(item_id_) + " and b.name='" + (unit_name_ ?? "").Replace("'", "''") + "' "));
             if (HttpContext.Current.Session["item_balance"] != null)
             {
@@ -1329,19 +1318,15 @@ using System.Web;
             {
                 qty = 0;
             }
-            item_qty = qty.ToString();
 
-            string[] res = {"0", item_qty };
-            return res;
+            return new[] { "0", qty.ToString() };
         }
 
         [System.Web.Services.WebMethod]
         public static string[] ProcessRequest_item_id(string item_name_)
         {
             if (item_name_ == null || item_name_.Length == 0) return null;
-            string[] item_ids = mohaseb.ControlBase.define_db2().get_item_id(item_name_, HttpContext.Current.Session["comp_id"].ToString());
-            if (item_ids == null) return null;
-            return item_ids;
+            return mohaseb.ControlBase.define_db2().get_item_id(item_name_, HttpContext.Current.Session["comp_id"].ToString());
         }
 
         [System.Web.Services.WebMethod]
