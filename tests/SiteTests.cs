@@ -32,18 +32,19 @@ public class SiteTests : IClassFixture<SiteTests.Site>
             start.EnvironmentVariables["PORT"] = port.ToString();
             start.EnvironmentVariables["ROOT"] = Root;
             server = Process.Start(start);
-            for (int i = 0; ; i++)
+            for (int i = 0; i < 120; i++)
             {
                 try
                 {
-                    new SiteTests(this).Send("/Account/Login.aspx");
-                    return;
+                    // nginx answers 502 until fastcgi-mono-server4 listens
+                    if (new SiteTests(this).Send("/Account/Login.aspx").status == HttpStatusCode.OK) return;
                 }
-                catch (WebException) when (i < 120)
+                catch (WebException)
                 {
-                    Thread.Sleep(1000);
                 }
+                Thread.Sleep(1000);
             }
+            throw new TimeoutException("The site did not start.");
         }
 
         public void Sql(string sql)
